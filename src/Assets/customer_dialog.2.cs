@@ -292,6 +292,19 @@ public partial class customer_dialog : MonoBehaviour
 
     public static byte segment_talking = 1;
 
+    public void day_ends()
+    {
+        Invoke("full_restart", 2);
+        manager.day_background.GetComponent<Animator>().Play("day_background_in");
+        manager.roll_up_window.GetComponent<Animator>().Play("window_roll_down");
+        manager.audio_source.GetComponent<Animator>().Play("music_fade_out_compleatly");
+    }
+
+    void day_text_out()
+    {
+        manager.day_text.transform.position = manager.day_text_position_out.position;
+    }
+
     void full_restart()
     {
         manager.alice_letter.SetActive(false);
@@ -301,6 +314,12 @@ public partial class customer_dialog : MonoBehaviour
         manager.instruction_set.SetActive(false);
         tutorial_manager.ended_tutorial = true;
         manager.in_tutorial = false;
+        manager.tutorial_cinematic = false;
+        manager.day++;
+        manager.day_event = 1;
+        flesh_manager.can_click = true;
+        manager.day_text.transform.position = manager.day_text_position_in.position;
+        Invoke("day_text_out", 4f);
 
         GameObject human_1 = GameObject.FindWithTag("human1");
         human_1.GetComponent<Transform>().position = manager.flesh_one_position.position;

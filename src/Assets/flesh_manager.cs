@@ -289,5 +289,12 @@ public class flesh_manager : MonoBehaviour
     void Update()
     {
         if (finished_this) { finished_this = false; spawn_next(); }
+        if (leaves_after_talking) { leaves_after_talking = false; Invoke("customer_left", 5f); }
+    }
+
+    void customer_left()
+    {
+        if (manager.day_event < 6) { manager.day_event++; finished_this = true; }
+        else { FindObjectOfType<customer_dialog>().day_ends(); }
     }
 }

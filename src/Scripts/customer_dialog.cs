@@ -510,10 +510,7 @@ public partial class customer_dialog : MonoBehaviour
                         break;
 
                     case 5:
-                        Invoke("full_restart", 2);
-                        manager.day_background.GetComponent<Animator>().Play("day_background_in");
-                        manager.roll_up_window.GetComponent<Animator>().Play("window_roll_down");
-                        manager.audio_source.GetComponent<Animator>().Play("music_fade_out_compleatly");
+                        day_ends();
                         manager.finished_talking = true;
                         manager.talking = false;
                         break;

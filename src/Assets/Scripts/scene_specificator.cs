@@ -38,6 +38,10 @@ public class scene_specificator : MonoBehaviour {
             manager.my_name = "";
             manager.naming_characters = 0;
             manager.tutorial_cinematic = true;
+            manager.in_tutorial = true;
+            manager.started_tutorial = false;
+            manager.can_thunder = true;
+            ending.secret = false;
             tutorial_manager.ended_cinematic = false;
             flesh_manager.can_click = false;
             manager.in_escape_menu = false;

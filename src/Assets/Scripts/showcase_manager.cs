@@ -91,81 +91,81 @@ public class showcase_manager : MonoBehaviour {
 				case  0:
 					break;
 
-				case  1:
+				case  42:
 					crate.SetActive(true); break;
 
 
-				case  2:
+				case  -2:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = nitrochips; position1_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  3:
+				case  1:
 					flesh_manager.leaves_after_talking = true;
 					change_manager.finish_change = true;
 					break;
 
 
-				case  4:
+				case  2:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = presentable; position1_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  5:
+				case  3:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = trailmix; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = norassecond; position2_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  6:
+				case  4:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = ribbonsoda; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = oatandtatos; position2_item.SetActive(true);
 					already_placed_products = true; break;
 
-				case  7:
+				case  5:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = rootbeer; position1_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  8:
+				case  6:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = bizcoy; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = hellcharge; position2_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  9:
+				case  7:
 					flesh_manager.leaves_after_talking = true;
 					change_manager.finish_change = true; 
 					break;
 
 
-				case  10:
+				case  8:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = coralsaltine; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = deluxesoda; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = liquidtortilla; position3_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  11:
+				case  9:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = eyedeal; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = nitrochips; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = bizcoy; position3_item.SetActive(true);
 					position4 = false; position4_item.GetComponent<SpriteRenderer>().sprite = hellcharge; position4_item.SetActive(true);
 					already_placed_products = true; break;
 
-				case  12:
+				case  10:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = cheffungus; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = bloodydish; position2_item.SetActive(true);
 					already_placed_products = true; break;
 
-				case  13:
+				case  11:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = mazebysilo; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = oldmilk; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = frozengrave; position3_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  14:
+				case  12:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = brickbrickti; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = happybread; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = rectangos; position3_item.SetActive(true);
@@ -174,76 +174,76 @@ public class showcase_manager : MonoBehaviour {
 					already_placed_products = true; break;
 
 
-				case  15:
+				case  13:
 					flesh_manager.leaves_after_talking = true;
 					change_manager.finish_change = true;
 					break;
 
 
-				case  16:
+				case  14:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = recycledbaked; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = bizcoy; position2_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  17:
+				case  15:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = justcheese; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = brokenglass; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = littleheart; position3_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  18:
+				case  16:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = trailmix; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = eyedeal; position2_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  19:
+				case  17:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = fruitcake; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = threekids; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = devilsgrandma; position3_item.SetActive(true);
 					already_placed_products = true; break;
 
-				case  20:
+				case  18:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = proffesionalbread; position1_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  21:
+				case  19:
 					flesh_manager.leaves_after_talking = true;
 					change_manager.finish_change = true;
 					break;
 
 
-				case  22:
+				case  20:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = frozengrave; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = deluxesoda; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = littleheart; position3_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  23:
+				case  21:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = portabledolphin; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = oatandtatos; position2_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  24:
+				case  22:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = cheffungus; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = brokenglass; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = brickbrickti; position3_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  25:
+				case  23:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = nitrochips; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = oatandtatos; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = mazebysilo; position3_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  26:
+				case  24:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = threekids; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = norassecond; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = rectangos; position3_item.SetActive(true);
@@ -251,13 +251,13 @@ public class showcase_manager : MonoBehaviour {
 					already_placed_products = true; break;
 
 
-				case  27:
+				case  25:
 					flesh_manager.leaves_after_talking = true;
 					change_manager.finish_change = true;
 					break;
 
 
-				case  28:
+				case  26:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = nitrochips; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = rootbeer; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = liquidtortilla; position3_item.SetActive(true);
@@ -265,12 +265,12 @@ public class showcase_manager : MonoBehaviour {
 					already_placed_products = true; break;
 
 
-				case  29:
+				case  27:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = mazebysilo; position1_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  30:
+				case  28:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = norassecond; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = oldmilk; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = bizcoy; position3_item.SetActive(true);
@@ -278,13 +278,13 @@ public class showcase_manager : MonoBehaviour {
 					already_placed_products = true; break;
 
 
-				case  31:
+				case  29:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = eyedeal; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = happybread; position2_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  32:
+				case  30:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = littleheart; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = rootbeer; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = liquidtortilla; position3_item.SetActive(true);
@@ -292,13 +292,13 @@ public class showcase_manager : MonoBehaviour {
 					already_placed_products = true; break;
 
 
-				case  33:
+				case  31:
 					flesh_manager.leaves_after_talking = true;
 					change_manager.finish_change = true;
 					break;
 
 
-				case  34:
+				case  32:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = cheffungus; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = justcheese; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = oldmilk; position3_item.SetActive(true);
@@ -307,7 +307,7 @@ public class showcase_manager : MonoBehaviour {
 					already_placed_products = true; break;
 
 
-				case  35:
+				case  33:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = frozengrave; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = hellcharge; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = norassecond; position3_item.SetActive(true);
@@ -315,7 +315,7 @@ public class showcase_manager : MonoBehaviour {
 					already_placed_products = true; break;
 
 
-				case  36:
+				case  34:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = coralsaltine; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = bloodydish; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = oldmilk; position3_item.SetActive(true);
@@ -323,13 +323,13 @@ public class showcase_manager : MonoBehaviour {
 					already_placed_products = true; break;
 
 
-				case  37:
+				case  35:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = bizcoy; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = cheffungus; position2_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  38:
+				case  36:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = threekids; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = nitrochips; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = bizcoy; position3_item.SetActive(true);
@@ -338,13 +338,13 @@ public class showcase_manager : MonoBehaviour {
 					already_placed_products = true; break;
 
 
-				case  39:
+				case  37:
 					flesh_manager.leaves_after_talking = true;
 					change_manager.finish_change = true;
 					break;
 
 
-				case  40:
+				case  38:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = rootbeer; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = hellcharge; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = devilsgrandma; position3_item.SetActive(true);
@@ -353,7 +353,7 @@ public class showcase_manager : MonoBehaviour {
 					already_placed_products = true; break;
 
 
-				case  41:
+				case  39:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = norassecond; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = rectangos; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = hellcharge; position3_item.SetActive(true);
@@ -362,14 +362,14 @@ public class showcase_manager : MonoBehaviour {
 					already_placed_products = true; break;
 
 
-				case  42:
+				case  40:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = brickbrickti; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = bizcoy; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = threekids; position3_item.SetActive(true);
 					already_placed_products = true; break;
 
 
-				case  43:
+				case  41:
 					position1 = false; position1_item.GetComponent<SpriteRenderer>().sprite = nitrochips; position1_item.SetActive(true);
 					position2 = false; position2_item.GetComponent<SpriteRenderer>().sprite = littleheart; position2_item.SetActive(true);
 					position3 = false; position3_item.GetComponent<SpriteRenderer>().sprite = bizcoy; position3_item.SetActive(true);
