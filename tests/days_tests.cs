@@ -97,7 +97,9 @@ public class days_tests : game_test
         play("wait 10.1", "click roll_up_window", "click human1");
         Assert.False(manager.talking);
         wait_for(() => manager.can_click_customer);
-        play("click human1", "wait 1.1", "press space");
+        play("click human1", "press space");
+        Assert.Equal(2, customer_dialog.segment_talking);
+        play("wait 1.1", "press space");
         Assert.Equal(3, customer_dialog.segment_talking);
         play("click human1");
         Assert.Equal(3, customer_dialog.segment_talking);
@@ -187,6 +189,7 @@ public class days_tests : game_test
             }
             give_change();
             play("wait 1.1");
+            if (e == 3) Assert.Contains("[animation] human2_2_h: human2_2_shake", seen);
             if (e == 3) Assert.Equal(("human2_out", "human3_out"), (find("human2_1").GetComponent<Animator>().state, find("human2_2").GetComponent<Animator>().state));
         }
         play("wait 5.1");
@@ -249,7 +252,7 @@ public class days_tests : game_test
         play("wait 7.1");
         Assert.Equal("main_menu", host.scene_name);
         Assert.Equal((0, 0, -2, 0), (manager.day, manager.day_event, customer_dialog.general_event, product_crate.products_in));
-        Assert.False(manager.crating_around || ending.secret);
-        Assert.True(manager.in_tutorial && manager.tutorial_cinematic);
+        Assert.False(manager.crating_around || ending.secret || manager.started_tutorial);
+        Assert.True(manager.in_tutorial && manager.tutorial_cinematic && manager.can_thunder);
     }
 }
