@@ -171,11 +171,9 @@ namespace UnityEngine
     {
         public AudioClip clip;
         public float volume = 1, spatialBlend;
-        public bool isPlaying;
 
         public void Play()
         {
-            isPlaying = true;
             host.say($"[sound] {clip?.name} (volume {volume:0.##})");
         }
     }

@@ -23,7 +23,6 @@ namespace UnityEngine
         }
 
         public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0);
-        public static Vector2 operator *(Vector2 v, float f) => new Vector2(v.x * f, v.y * f);
     }
 
     public struct Vector3

@@ -74,6 +74,13 @@ public class days_tests : game_test
         Assert.Equal("_3_chicken", manager.holder.GetComponent<SpriteRenderer>().sprite.name);
         wait_for(() => customer_dialog.text_dialog == "Place the change here on the counter");
         talk();
+        var scrolled = new System.Collections.Generic.HashSet<string>();
+        for (int i = 0; i < 45; i++)
+        {
+            play("wait 0.0333");
+            scrolled.Add(find("change_position").GetComponent<SpriteRenderer>().sprite?.name);
+        }
+        Assert.Equal(new[] { "butterfly", "spider" }, scrolled.OrderBy(n => n));
         give_change();
         Assert.Equal("Now that I know you're ready", customer_dialog.text_dialog);
         talk();
