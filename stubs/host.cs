@@ -53,8 +53,6 @@ namespace UnityEngine
 
         public static void say(string line) => output(line);
 
-        public static IEnumerable<GameObject> scene => objects;
-
         public static GameObject find(string name) =>
             objects.FirstOrDefault(g => g.name == name && g.activeInHierarchy) ?? objects.FirstOrDefault(g => g.name == name);
 
