@@ -31,7 +31,7 @@ public static class player
             case "hold": Input.press(key(rest)); break;
             case "release": Input.release(key(rest)); break;
             case "click": click(rest); return;
-            case "hover": hover(rest); break;
+            case "hover": if (!hover(rest)) return; break;
             case "mouse":
                 string[] parts = rest.Split(' ');
                 if (parts[0] == "down") Input.press_mouse(int.Parse(parts[1]));
@@ -62,7 +62,8 @@ public static class player
     {
         GameObject g = host.find(name);
         if (g == null) host.say("[host] no object " + name);
-        return g;
+        else if (!g.activeInHierarchy) host.say("[host] " + name + " is not shown");
+        return g != null && g.activeInHierarchy ? g : null;
     }
 
     static void click(string name)
@@ -83,16 +84,18 @@ public static class player
         frame();
     }
 
-    static void hover(string name)
+    static bool hover(string name)
     {
+        GameObject g = target(name);
+        if (g == null) return false;
         if (hovered != null && hovered.activeInHierarchy)
         {
             Button before = hovered.GetComponent<Button>();
             if (before != null) before.onPointerExit?.Invoke(); else host.send(hovered, "OnMouseExit");
         }
-        hovered = target(name);
-        if (hovered == null) return;
+        hovered = g;
         Button ui = hovered.GetComponent<Button>();
         if (ui != null) ui.onPointerEnter?.Invoke(); else host.send(hovered, "OnMouseEnter");
+        return true;
     }
 }

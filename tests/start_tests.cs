@@ -53,6 +53,11 @@ public class start_tests : game_test
         play("hold backspace", "wait 1", "release backspace");
         Assert.Equal("", manager.my_name);
         Assert.False(find("continue").activeSelf);
+        play("click continue");
+        Assert.Contains("[host] continue is not shown", seen);
+        Assert.True(find("naming_segment").activeSelf);
+        play("press a", "click continue");
+        Assert.True(find("quality_segment").activeSelf);
     }
 
     [Fact]
