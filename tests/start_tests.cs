@@ -155,5 +155,7 @@ public class start_tests : game_test
         Assert.True(manager.tutorial_cinematic);
         Assert.False(manager.in_escape_menu);
         Assert.True(find("point_english").activeSelf);
+        play("click play");
+        Assert.True(find("naming_segment").activeSelf);
     }
 }

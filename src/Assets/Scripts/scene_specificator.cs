@@ -45,6 +45,7 @@ public class scene_specificator : MonoBehaviour {
             tutorial_manager.ended_cinematic = false;
             flesh_manager.can_click = false;
             manager.in_escape_menu = false;
+            manager.can_click_main_menu = true;
             if (manager.languaje == "english") {
                 manager.menu_point_eng.SetActive(true);
                 manager.menu_point_spa.SetActive(false);
