@@ -147,6 +147,8 @@ namespace UnityEngine
 
         static void wake(List<GameObject> list)
         {
+            foreach (SpriteRenderer r in list.Where(g => g.activeInHierarchy).SelectMany(g => g.components.OfType<SpriteRenderer>()))
+                if (r.sprite != null) r.show();
             List<MonoBehaviour> active = list.Where(g => g.activeInHierarchy).SelectMany(g => g.components.OfType<MonoBehaviour>()).ToList();
             foreach (MonoBehaviour b in active.Where(b => !b.awoken))
             {

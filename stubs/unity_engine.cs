@@ -146,9 +146,23 @@ namespace UnityEngine
         public Material material = new Material();
     }
 
+    // Prints the sprite that a shown object takes, and the sprite of an object when it is shown.
     public class SpriteRenderer : Renderer
     {
-        public Sprite sprite;
+        Sprite held;
+
+        public Sprite sprite
+        {
+            get => held;
+            set
+            {
+                bool changed = value != held;
+                held = value;
+                if (changed && gameObject.activeInHierarchy) show();
+            }
+        }
+
+        internal void show() => host.say($"[sprite] {name}: {held?.name ?? "none"}");
     }
 
     public class Animator : Behaviour
