@@ -65,6 +65,7 @@ public class days_tests : game_test
         talk();
         Assert.Equal("Click on the correct product", manager.instruction);
         Assert.Equal("nitrochips", find("counter_1").GetComponent<SpriteRenderer>().sprite.name);
+        Assert.Contains("[sprite] counter_1: nitrochips", seen);
         play("click old_milk");
         Assert.Equal("Wrong, try again", manager.current_misfire);
         play("click nitro_chips");
@@ -111,6 +112,22 @@ public class days_tests : game_test
         play("click human1");
         Assert.Equal(3, customer_dialog.segment_talking);
         Assert.Equal("Hello", customer_dialog.text_dialog);
+
+        // Day 1: the next customer walks in while Stephen's paper is still open.
+        start(2);
+        (manager.day, manager.day_event, manager.in_tutorial, manager.tutorial_cinematic) = (1, 1, false, false);
+        flesh_manager.can_click = true;
+        play("click roll_up_window");
+        wait_for(() => manager.can_click_customer);
+        play("click human1");
+        for (int i = 0; i < 100 && !find("news_texts").activeSelf; i++) play("wait 0.5", "press space");
+        wait_for(() => manager.can_click_customer);
+        play("click human1", "wait 1");
+        Assert.Equal("Stephen", customer_dialog.customer_name);
+        play("press space", "wait 1.1");
+        Assert.Contains("[animation] paper: paper_out", seen);
+        play("click human1");
+        Assert.Equal("Mitch", customer_dialog.customer_name);
     }
 
     [Fact]
@@ -230,6 +247,7 @@ public class days_tests : game_test
         Assert.Equal(find("day_text_in").transform.position, find("day_text").transform.position);
         play("wait 4");
         Assert.Equal(find("day_text_out").transform.position, find("day_text").transform.position);
+        Assert.Equal("day_background_out", find("day_background").GetComponent<Animator>().state);
     }
 
     [Theory]

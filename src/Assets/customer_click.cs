@@ -4,7 +4,7 @@ public class customer_click : MonoBehaviour
 {
     void OnMouseDown()
     {
-        if (manager.can_click_customer)
+        if (manager.can_click_customer && !manager.talking)
         {
             manager.can_click_customer = false;
             manager.talking = true;

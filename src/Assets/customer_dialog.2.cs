@@ -303,6 +303,7 @@ public partial class customer_dialog : MonoBehaviour
     void day_text_out()
     {
         manager.day_text.transform.position = manager.day_text_position_out.position;
+        manager.day_background.GetComponent<Animator>().Play("day_background_out");
     }
 
     void full_restart()
