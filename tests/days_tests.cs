@@ -98,6 +98,43 @@ public class days_tests : game_test
         Assert.True(manager.player_can_move);
     }
 
+    // Left with Stacy's Nitro chips on the counter (0), while their currency is taken (1) and while the change is given (2).
+    [Theory]
+    [InlineData(0)]
+    [InlineData(1)]
+    [InlineData(2)]
+    public void a_new_game_after_leaving_the_tutorial_mid_way_plays_its_tutorial_through_the_change(int left_at)
+    {
+        new_game_in_the_shop();
+        play("wait 10", "click roll_up_window");
+        wait_for(() => manager.can_click_customer);
+        play("click human1");
+        talk();
+        if (left_at > 0) play("click nitro_chips", "click counter_1", "wait 0.5");
+        if (left_at > 1)
+        {
+            wait_for(() => customer_dialog.text_dialog == "Place the change here on the counter");
+            talk();
+            wait_for(() => find("change_position").activeSelf);
+        }
+        play("press escape", "click settings", "click back_to_main_menu", "wait 8.1");
+        play("click play", "press c", "click continue", "click start", "wait 13.3");
+        Assert.NotEqual("Place the change here on the counter", customer_dialog.text_dialog);
+        play("click roll_up_window");
+        wait_for(() => manager.can_click_customer);
+        play("click human1");
+        Assert.Equal("Hello C", customer_dialog.text_dialog);
+        talk();
+        play("click nitro_chips");
+        Assert.Equal("Place the product on the counter", manager.instruction);
+        play("click counter_1", "wait 0.5");
+        Assert.Equal("product_fade_out", find("counter_1").GetComponent<Animator>().state);
+        wait_for(() => customer_dialog.text_dialog == "Place the change here on the counter");
+        talk();
+        give_change();
+        Assert.Equal("Now that I know you're ready", customer_dialog.text_dialog);
+    }
+
     [Fact]
     public void a_customer_is_clicked_only_after_walking_in_and_only_once()
     {

@@ -145,7 +145,9 @@ public class start_tests : game_test
         start(1);
         play("click play", "press a", "press b", "click continue", "click start", "wait 3.2");
         Assert.Equal("shop", host.scene_name);
-        play("wait 2", "press escape", "click settings", "click back_to_main_menu", "wait 1.1");
+        play("wait 10", "click roll_up_window", "wait 10", "click human1", "press space");
+        Assert.True(manager.talking);
+        play("press escape", "click settings", "click back_to_main_menu", "wait 1.1");
         Assert.Equal("bratarex_logo", host.scene_name);
         play("wait 7");
         Assert.Equal("main_menu", host.scene_name);
@@ -157,5 +159,7 @@ public class start_tests : game_test
         Assert.True(find("point_english").activeSelf);
         play("click play");
         Assert.True(find("naming_segment").activeSelf);
+        play("press c", "click continue", "click start", "wait 13.3", "click roll_up_window", "wait 10", "click human1");
+        Assert.Equal(("Stacy", "Hello C"), (customer_dialog.customer_name, customer_dialog.text_dialog));
     }
 }

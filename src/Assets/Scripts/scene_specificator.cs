@@ -46,6 +46,15 @@ public class scene_specificator : MonoBehaviour {
             flesh_manager.can_click = false;
             manager.in_escape_menu = false;
             manager.can_click_main_menu = true;
+            manager.talking = false;
+            change_manager.giving_change = false;
+            currency_manager.reciving_currency = false;
+            showcase_manager.position1 = true;
+            showcase_manager.position2 = true;
+            showcase_manager.position3 = true;
+            showcase_manager.position4 = true;
+            showcase_manager.position5 = true;
+            showcase_manager.already_placed_products = false;
             if (manager.languaje == "english") {
                 manager.menu_point_eng.SetActive(true);
                 manager.menu_point_spa.SetActive(false);
