@@ -26,20 +26,22 @@ public static class player
         string rest = words.Length > 1 ? words[1].Trim() : "";
         switch (words[0])
         {
-            case "wait": host.run(number(rest), frame_time); return;
-            case "press": Input.press(key(rest)); frame(); Input.release(key(rest)); break;
-            case "hold": Input.press(key(rest)); break;
-            case "release": Input.release(key(rest)); break;
+            case "wait": if (number(rest) is float seconds) host.run(seconds, frame_time); return;
+            case "press": if (!(key(rest) is KeyCode pressed)) return; Input.press(pressed); frame(); Input.release(pressed); break;
+            case "hold": if (!(key(rest) is KeyCode held)) return; Input.press(held); break;
+            case "release": if (!(key(rest) is KeyCode released)) return; Input.release(released); break;
             case "click": click(rest); return;
             case "hover": if (!hover(rest)) return; break;
             case "mouse":
                 string[] parts = rest.Split(' ');
-                if (parts[0] == "down") Input.press_mouse(int.Parse(parts[1]));
-                else Input.release_mouse(int.Parse(parts[1]));
+                if (!(number(parts[^1]) is float button)) return;
+                if (parts[0] == "down") Input.press_mouse((int)button);
+                else Input.release_mouse((int)button);
                 break;
             case "move":
-                string[] delta = rest.Split(' ');
-                Input.move_mouse(number(delta[0]), number(delta[1]));
+                string[] delta = (rest + " ").Split(' ');
+                if (!(number(delta[0]) is float dx) || !(number(delta[1]) is float dy)) return;
+                Input.move_mouse(dx, dy);
                 break;
             default:
                 host.say("[host] commands: wait S, press KEY, hold KEY, release KEY, click NAME, hover NAME, mouse down|up N, move DX DY");
@@ -50,12 +52,19 @@ public static class player
 
     static void frame() => host.frame(frame_time);
 
-    static float number(string text) => float.Parse(text, CultureInfo.InvariantCulture);
+    static float? number(string text)
+    {
+        if (float.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out float value)) return value;
+        host.say("[host] not a number: " + text);
+        return null;
+    }
 
-    static KeyCode key(string name)
+    static KeyCode? key(string name)
     {
         if (name.Length == 1 && char.IsDigit(name[0])) name = "Alpha" + name;
-        return Enum.Parse<KeyCode>(name, true);
+        if (Enum.TryParse(name, true, out KeyCode code)) return code;
+        host.say("[host] no key " + name);
+        return null;
     }
 
     static GameObject target(string name)

@@ -84,6 +84,8 @@ namespace UnityEngine
         internal bool awoken, started;
         public void Invoke(string methodName, float time) => host.invoke(this, methodName, time);
         public void CancelInvoke() => host.invokes.RemoveAll(i => i.owner == this);
+        public void CancelInvoke(string methodName) => host.invokes.RemoveAll(i => i.owner == this && i.method == methodName);
+        public bool IsInvoking(string methodName) => host.invokes.Exists(i => i.owner == this && i.method == methodName);
         public Coroutine StartCoroutine(IEnumerator routine) => host.start_coroutine(this, routine);
     }
 
@@ -178,7 +180,17 @@ namespace UnityEngine
 
     public class Light : Behaviour
     {
-        public float intensity = 1;
+        float level = 1;
+
+        public float intensity
+        {
+            get => level;
+            set
+            {
+                if (value != level && gameObject.activeInHierarchy) host.say($"[light] {name}: {value:0.##}");
+                level = value;
+            }
+        }
     }
 
     public class AudioSource : Behaviour

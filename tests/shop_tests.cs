@@ -171,14 +171,18 @@ public class shop_tests : game_test
         float brightest = 0;
         var tarantula_states = new HashSet<string>();
         var slides = new List<string>();
+        var flashes = new List<float>();
         for (int i = 0; i < 120 * 30; i++)
         {
+            float before = moon.intensity;
             play("wait 0.0333");
+            if (before == 1 && moon.intensity > 1) flashes.Add(Time.time);
             brightest = System.Math.Max(brightest, moon.intensity);
             tarantula_states.Add(tarantula.state);
             if (slide.sprite != null && (slides.Count == 0 || slides[^1] != slide.sprite.name)) slides.Add(slide.sprite.name);
         }
         Assert.True(brightest >= 5);
+        Assert.Contains(flashes.Zip(flashes.Skip(1)), pair => pair.Second - pair.First > 5);
         play("wait 1");
         Assert.Equal(1f, moon.intensity);
         Assert.True(RenderSettings.skybox.floats["_Rotation"] > 0);

@@ -34,7 +34,8 @@ public class start_tests : game_test
     public void name_entry_takes_typed_and_on_screen_keys_up_to_ten_and_backspace()
     {
         start(1);
-        play("click play");
+        play("click play", "press spcae");
+        Assert.Contains("[host] no key spcae", seen);
         Assert.False(find("continue").activeSelf);
         play("press a");
         Assert.True(find("continue").activeSelf);

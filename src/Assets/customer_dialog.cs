@@ -42,6 +42,8 @@ public Sprite tarantula;
 
         manager.started_talking = false;
 
+        cooled_off = false;
+        CancelInvoke("restart_cooloff");
         Invoke("restart_cooloff", 1f);
 
         textbox.GetComponent<Animator>().Play("textbox_in");
@@ -271,6 +273,7 @@ public Sprite tarantula;
 
 void restart_cooloff()
 {
+if (manager.talking == false) return;
 cooled_off = true;
 space_bar.SetActive(true);
 }

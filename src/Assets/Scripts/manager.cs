@@ -192,7 +192,7 @@ public class manager : MonoBehaviour
         rotationist %= 360f;
         RenderSettings.skybox.SetFloat("_Rotation", rotationist);
 
-        if (thunder == false && naming == false && can_thunder == true)
+        if (thunder == false && naming == false && can_thunder == true && !IsInvoking("thunder_flash"))
         {
             switch (Random.Range(1, 5))
             {

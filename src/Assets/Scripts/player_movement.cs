@@ -153,13 +153,13 @@ public class player_movement : MonoBehaviour {
         }
         if (on_postbackground == true) {
             esc_post_on();
-            if (manager.post_depthoffield.focusDistance.value == 1f && manager.post_depthoffield.focalLength.value == 300f && manager.post_vignette.roundness.value == 1f) {
+            if (Mathf.Approximately(manager.post_depthoffield.focusDistance.value, 1f) && Mathf.Approximately(manager.post_depthoffield.focalLength.value, 300f) && Mathf.Approximately(manager.post_vignette.roundness.value, 1f)) {
                 on_postbackground = false;
             }
         }
         if (off_postbackground == true) {
             esc_post_off();
-            if (manager.post_depthoffield.focusDistance.value == 10f && manager.post_depthoffield.focalLength.value == 1f && manager.post_vignette.roundness.value == 0.577f) {
+            if (Mathf.Approximately(manager.post_depthoffield.focusDistance.value, 10f) && Mathf.Approximately(manager.post_depthoffield.focalLength.value, 1f) && Mathf.Approximately(manager.post_vignette.roundness.value, 0.577f)) {
                 off_postbackground = false;
             }
         }
@@ -312,7 +312,7 @@ public class player_movement : MonoBehaviour {
             walk_state = "crouching";
         }
 
-        if (Input.GetKeyUp(KeyCode.LeftShift)) {
+        if (Input.GetKeyUp(KeyCode.LeftShift) && already_crouching) {
             already_crouching = false;
             playerCamera.transform.position = new Vector3(playerCamera.transform.position.x, playerCamera.transform.position.y + 0.5f, playerCamera.transform.position.z);
             walk_state = "walking";

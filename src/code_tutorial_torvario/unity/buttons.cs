@@ -7,13 +7,13 @@ public class buttons : MonoBehaviour
     public void button_in()
     {
         FindObjectOfType<audio_manager>().play("cursor_hover");
-        transform.localScale = new Vector2(transform.localScale.x + 0.1f, transform.localScale.y + 0.05f);
+        transform.localScale = new Vector3(transform.localScale.x + 0.1f, transform.localScale.y + 0.05f, transform.localScale.z);
         gameObject.GetComponent<Renderer>().material.color = new Color32(190, 190, 190, 255);
     }
 
     public void button_out()
     {
-        transform.localScale = new Vector2(transform.localScale.x - 0.1f, transform.localScale.y - 0.05f);
+        transform.localScale = new Vector3(transform.localScale.x - 0.1f, transform.localScale.y - 0.05f, transform.localScale.z);
         gameObject.GetComponent<Renderer>().material.color = new Color32(255, 255, 255, 255);
     }
 

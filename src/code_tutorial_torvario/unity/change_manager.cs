@@ -84,6 +84,7 @@ public class change_manager : MonoBehaviour
         if (start_change)
         {
             start_change = false;
+            CancelInvoke();
             position_activator = true;
             giving_change = true;
             position1.SetActive(true);
