@@ -18,8 +18,7 @@ public class cursor_hover : MonoBehaviour
 
     private void OnMouseDown()
     {
-        float num = Vector3.Distance(manager.player_body.transform.position, this.transform.position);
-        if (!currency_manager.reciving_currency && num < 5f)
+        if (!currency_manager.reciving_currency && Vector3.Distance(manager.player_body.transform.position, this.transform.position) < 5f)
         {
             if (manager.holded_item == "")
             {
