@@ -10,7 +10,7 @@ public class cursor_television : MonoBehaviour
 
     private void OnMouseEnter()
     {
-        change_channel();
+        show_channel();
     }
 
     private void OnMouseExit()
@@ -33,11 +33,11 @@ public class cursor_television : MonoBehaviour
             }
             screen.GetComponent<Animator>().Play("channel_" + channel);
             light_source.GetComponent<Light>().intensity = Random.Range(30, 100);
-            change_channel();
+            show_channel();
         }
     }
 
-    private void change_channel()
+    private void show_channel()
     {
         switch (channel)
         {

@@ -184,13 +184,13 @@ public class manager : MonoBehaviour
         post_volume.profile.TryGetSettings(out post_grain);
     }
 
-    private float rotationist;
+    private float skybox_rotation;
 
     private void Update()
     {
-        rotationist += 10f * Time.deltaTime;
-        rotationist %= 360f;
-        RenderSettings.skybox.SetFloat("_Rotation", rotationist);
+        skybox_rotation += 10f * Time.deltaTime;
+        skybox_rotation %= 360f;
+        RenderSettings.skybox.SetFloat("_Rotation", skybox_rotation);
 
         if (thunder == false && naming == false && can_thunder == true && !IsInvoking("thunder_flash"))
         {
