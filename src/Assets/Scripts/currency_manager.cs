@@ -48,7 +48,7 @@ public class currency_manager : MonoBehaviour
         if (showcase_manager.end_product)
         {
             showcase_manager.end_product = false;
-            currency_manager.reciving_currency = true;
+            reciving_currency = true;
             switch (customer_dialog.general_event)
             {
                 case -2:
@@ -131,7 +131,7 @@ public class currency_manager : MonoBehaviour
                     flesh_manager.leaves_after_talking = true;
                     change_manager.finish_change = true;
                     manager.holder.GetComponent<Animator>().Play("idle");
-                    currency_manager.reciving_currency = false;
+                    reciving_currency = false;
                     break;
                 case 14:
                     currency_given1 = 5;
@@ -603,8 +603,8 @@ public class currency_manager : MonoBehaviour
         if (manager.day != 0)
         {
             manager.holder.GetComponent<Animator>().Play("idle");
-            currency_manager.reciving_currency = false;
-            currency_manager.end_recive_currency = true;
+            reciving_currency = false;
+            end_recive_currency = true;
             manager.holder.GetComponent<SpriteRenderer>().sprite = null;
             manager.holded_item = "";
             change_manager.start_change = true;
@@ -612,8 +612,8 @@ public class currency_manager : MonoBehaviour
         else
         {
             manager.holder.GetComponent<Animator>().Play("idle");
-            currency_manager.reciving_currency = false;
-            currency_manager.end_recive_currency = true;
+            reciving_currency = false;
+            end_recive_currency = true;
             manager.holder.GetComponent<SpriteRenderer>().sprite = null;
             manager.holded_item = "";
             customer_dialog.general_event = -1;
